@@ -901,7 +901,7 @@ public class vrDisplayManager : vrObject {
 		  {
 			  get
 			  {
-				  if (index < 0 & index >= _count)
+				  if (index < 0 || index >= _count)
 					  throw new System.ArgumentOutOfRangeException("index");
 
 				  return _o.GetViewport((uint)index);
@@ -1026,7 +1026,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetViewport((uint)_index);
@@ -1037,7 +1037,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetViewport((uint)_index);
@@ -1100,7 +1100,7 @@ public class vrDisplayManager : vrObject {
 		  {
 			  get
 			  {
-				  if (index < 0 & index >= _count)
+				  if (index < 0 || index >= _count)
 					  throw new System.ArgumentOutOfRangeException("index");
 
 				  return _o.GetNode((uint)index);
@@ -1225,7 +1225,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetNode((uint)_index);
@@ -1236,7 +1236,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetNode((uint)_index);
@@ -1299,7 +1299,7 @@ public class vrDisplayManager : vrObject {
 		  {
 			  get
 			  {
-				  if (index < 0 & index >= _count)
+				  if (index < 0 || index >= _count)
 					  throw new System.ArgumentOutOfRangeException("index");
 
 				  return _o.GetScreen((uint)index);
@@ -1424,7 +1424,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetScreen((uint)_index);
@@ -1435,7 +1435,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetScreen((uint)_index);
@@ -1498,7 +1498,7 @@ public class vrDisplayManager : vrObject {
 		  {
 			  get
 			  {
-				  if (index < 0 & index >= _count)
+				  if (index < 0 || index >= _count)
 					  throw new System.ArgumentOutOfRangeException("index");
 
 				  return _o.GetWarper((uint)index);
@@ -1623,7 +1623,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetWarper((uint)_index);
@@ -1634,7 +1634,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetWarper((uint)_index);
@@ -1697,7 +1697,7 @@ public class vrDisplayManager : vrObject {
 		  {
 			  get
 			  {
-				  if (index < 0 & index >= _count)
+				  if (index < 0 || index >= _count)
 					  throw new System.ArgumentOutOfRangeException("index");
 
 				  return _o.GetCamera((uint)index);
@@ -1822,7 +1822,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetCamera((uint)_index);
@@ -1833,7 +1833,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetCamera((uint)_index);
@@ -1896,7 +1896,7 @@ public class vrDisplayManager : vrObject {
 		  {
 			  get
 			  {
-				  if (index < 0 & index >= _count)
+				  if (index < 0 || index >= _count)
 					  throw new System.ArgumentOutOfRangeException("index");
 
 				  return _o.GetDisplay((uint)index);
@@ -2021,7 +2021,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetDisplay((uint)_index);
@@ -2032,7 +2032,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetDisplay((uint)_index);
@@ -2095,7 +2095,7 @@ public class vrDisplayManager : vrObject {
 		  {
 			  get
 			  {
-				  if (index < 0 & index >= _count)
+				  if (index < 0 || index >= _count)
 					  throw new System.ArgumentOutOfRangeException("index");
 
 				  return _o.GetArray((uint)index);
@@ -2220,7 +2220,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetArray((uint)_index);
@@ -2231,7 +2231,7 @@ public class vrDisplayManager : vrObject {
 			  {
 				  get
 				  {
-					  if (_index < 0 & _index >= _count)
+					  if (_index < 0 || _index >= _count)
 						  throw new System.InvalidOperationException();
 
 					  return _o.GetArray((uint)_index);
