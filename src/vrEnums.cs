@@ -31,4 +31,35 @@ namespace QuaviTra {
     Proxy = 2,
   }
 
+  public enum VRWarpingType {
+    Mesh = 0,
+    MPCDI = 1,
+    ScalableDisplay = 2,
+    Vioso = 3,
+  }
+
+  public enum VRGraphicsRenderer {
+    Direct3D11 = 0,
+    OpenGL = 1,
+  }
+
+  public enum VRRenderTextureRenderer {
+    Direct3D11 = 0,
+    OpenGL = 1,
+  }
+
+  public enum VRCompositorMode {
+    Default = 0,
+    Direct = 1,
+  }
+
+  /// <summary>
+  /// Error codes of the Vioso warp-blend library, described by vrWarperVioso.GetErrorDesc.
+  /// </summary>
+  public enum VWB_ERROR {
+    VWB_ERROR_NONE = 0,
+    VWB_ERROR_GENERIC = -1,
+    VWB_ERROR_PARAMETER = -2,
+  }
+
 }
