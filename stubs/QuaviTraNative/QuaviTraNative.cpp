@@ -73,6 +73,7 @@ template <class T> static T at(const std::vector<T>& v, unsigned i) { return i <
 #define UPCAST(C) EXPORT void* C##_SWIGUpcast(void* p) { return p; }
 #define DELETE(C) EXPORT void delete_##C(Obj* o) { delete o; }
 #define CLASS(C) UPCAST(C) DELETE(C)
+#define NEW(C) EXPORT Obj* new_##C(const char* n) { CHECK(n, nullptr) return make(#C, n); }
 
 // ---- objects and the display manager's lists
 static const char* warperClasses[] = {"vrWarperMesh", "vrWarperMPCDI", "vrWarperScalableDisplay", "vrWarperVioso"};
@@ -155,6 +156,14 @@ static void reg(Obj* o) {
   if (c == "vrCameraStereo" || c == "vrScreen" || c == "vrMesh") L(o->cls + 2).push_back(o);
   if (c.rfind("vrWarper", 0) == 0) L("Warper").push_back(o);
   for (Obj* k : o->kids) reg(k);
+}
+
+// A script or a plain warper made by name keeps the type it was given.
+static Obj* newTyped(const char* cls, const char* n, const char* type) {
+  CHECK(n && type, nullptr)
+  Obj* o = make(cls, n);
+  o->str["Type"] = type;
+  return o;
 }
 
 static Obj* add(const char* cls, const std::string& name) {
@@ -405,7 +414,7 @@ EXPORT char* vrDisplayManager_GetConfigurationDescription(Obj*) {
 
 // ---- cameras
 CLASS(vrCamera) CLONE(vrCamera)
-EXPORT Obj* new_vrCamera(const char* n) { CHECK(n, nullptr) return make("vrCamera", n); }
+NEW(vrCamera)
 PROP(Bool, vrCamera, ICVFX, IsICVFX, SetICVFX) GS(Bool, vrCamera, IgnoreICVFX)
 GS(float, vrCamera, BackgroundResolutionMultiplier) GS(Bool, vrCamera, UseViewportAspectRatio)
 GS(float, vrCamera, ScreenDistance) GS(Bool, vrCamera, RenderToTexture)
@@ -539,7 +548,7 @@ EXPORT void vrDisplayManager_Update(Obj*) {
 
 // ---- stereo cameras
 CLASS(vrCameraStereo) CLONE(vrCameraStereo)
-EXPORT Obj* new_vrCameraStereo(const char* n) { CHECK(n, nullptr) return make("vrCameraStereo", n); }
+NEW(vrCameraStereo)
 EXPORT Obj* vrCameraStereo_GetCameraLeft(Obj* c) { return c->ref["CameraLeft"]; }
 EXPORT Obj* vrCameraStereo_GetCameraRight(Obj* c) { return c->ref["CameraRight"]; }
 GS(float, vrCameraStereo, InterEyeDistance) GS(Bool, vrCameraStereo, LinkConvergence)
@@ -548,7 +557,7 @@ EXPORT void vrCameraStereo_EnableLinkConvergenceProperty(Obj* c, Bool v) { c->nu
 // ---- nodes, screens, arrays, images, render textures, scripts
 CLASS(vrNode3D) CLONE(vrNode3D) CLASS(vrArray) DELETE(vrObject)
 CLASS(vrScreen) CLONE(vrScreen)
-EXPORT Obj* new_vrScreen(const char* n) { CHECK(n, nullptr) return make("vrScreen", n); }
+NEW(vrScreen)
 GS(float, vrScreen, Width) GS(float, vrScreen, Height) GS(float, vrScreen, OriginX) GS(float, vrScreen, OriginZ)
 
 CLASS(vrImage)
@@ -572,7 +581,7 @@ EXPORT unsigned char vrImage_GetValue(Obj* i, unsigned x, unsigned y) {
 }
 
 CLASS(vrRenderTexture)
-EXPORT Obj* new_vrRenderTexture(const char* n) { CHECK(n, nullptr) return make("vrRenderTexture", n); }
+NEW(vrRenderTexture)
 // The texture's type is that of the handle attached last.
 static const int Direct3D11 = 0, OpenGL = 1;
 EXPORT int vrRenderTexture_GetRenderTextureType(Obj* t) { return t->num["Type"]; }
@@ -590,19 +599,14 @@ PROP(Bool, vrRenderTexture, AutoSize, IsAutoSizingToViewport, SetAutoSizeToViewp
 GS(unsigned, vrRenderTexture, Width) GS(unsigned, vrRenderTexture, Height)
 
 CLASS(vrScript)
-EXPORT Obj* new_vrScript__SWIG_0(const char* n) { CHECK(n, nullptr) return make("vrScript", n); }
-EXPORT Obj* new_vrScript__SWIG_1(const char* n, const char* type) {
-  CHECK(type, nullptr)
-  Obj* s = new_vrScript__SWIG_0(n);
-  if (s) s->str["Type"] = type;
-  return s;
-}
+EXPORT Obj* new_vrScript__SWIG_0(const char* n) { return newTyped("vrScript", n, ""); }
+EXPORT Obj* new_vrScript__SWIG_1(const char* n, const char* type) { return newTyped("vrScript", n, type); }
 // A script's update is the engine's to run; the stand-in has no script engine.
 EXPORT void vrScript_Update(Obj*) {}
 
 // ---- viewports
 CLASS(vrViewport)
-EXPORT Obj* new_vrViewport(const char* n) { CHECK(n, nullptr) return make("vrViewport", n); }
+NEW(vrViewport)
 GS(unsigned, vrViewport, Width) GS(unsigned, vrViewport, Height) GS(int, vrViewport, Top) GS(int, vrViewport, Left)
 REF(vrViewport, Camera) GS(Bool, vrViewport, Stereo) GS(int, vrViewport, StereoMode)
 GS(Bool, vrViewport, CompressSideBySide) GS(Bool, vrViewport, StereoInvertEyes) GS(Bool, vrViewport, UseCustomStereoCameras)
@@ -709,7 +713,7 @@ STR(vrClusterHost, NVDriverDisplaySyncInfo) GS(Bool, vrClusterHost, NVDriverSter
 
 // ---- displays: no display device here, one local primary display stands in for this machine's screen
 CLASS(vrDisplay)
-EXPORT Obj* new_vrDisplay(const char* n) { CHECK(n, nullptr) return make("vrDisplay", n); }
+NEW(vrDisplay)
 PROP(Bool, vrDisplay, Local, IsLocal, SetLocal) STR(vrDisplay, Address) STR(vrDisplay, DeviceString)
 GS(unsigned, vrDisplay, AdapterIndex) PROP(Bool, vrDisplay, Primary, IsPrimary, SetPrimary)
 GS(unsigned, vrDisplay, BPP) GS(double, vrDisplay, Frequency) GS(unsigned, vrDisplay, Width)
@@ -776,7 +780,7 @@ EXPORT Bool vrDisplayManager_GetNVDriverStereoEnable(Obj* m) { return m->str["NV
 
 // ---- meshes
 CLASS(vrMesh)
-EXPORT Obj* new_vrMesh(const char* n) { CHECK(n, nullptr) return make("vrMesh", n); }
+NEW(vrMesh)
 EXPORT void vrMesh_Clear(Obj* m) {
   m->verts.clear();
   m->normals.clear();
@@ -900,13 +904,8 @@ EXPORT void vrMesh_ComputeScreen(Obj* m, Obj* s, Obj*) {
 
 // ---- warpers
 CLASS(vrWarper) CLONE(vrWarper)
-EXPORT Obj* new_vrWarper__SWIG_0(const char* n) { CHECK(n, nullptr) return make("vrWarper", n); }
-EXPORT Obj* new_vrWarper__SWIG_1(const char* n, const char* type) {
-  CHECK(type, nullptr)
-  Obj* w = new_vrWarper__SWIG_0(n);
-  if (w) w->str["Type"] = type;
-  return w;
-}
+EXPORT Obj* new_vrWarper__SWIG_0(const char* n) { return newTyped("vrWarper", n, ""); }
+EXPORT Obj* new_vrWarper__SWIG_1(const char* n, const char* type) { return newTyped("vrWarper", n, type); }
 EXPORT int vrWarper_GetWarpingType(Obj* w) { return w->num["WarpingType"]; }
 REF(vrWarper, Mesh) REF(vrWarper, Screen) REF(vrWarper, ManualScreen) GS(Bool, vrWarper, DynamicScreen)
 GS(float, vrWarper, ScreenScale) GS(unsigned, vrWarper, RecommendedViewportWidth)
@@ -939,7 +938,7 @@ static void relativePath(std::string& file, const char* cfgFile) {
 }
 
 CLASS(vrWarperMesh) CLONE(vrWarperMesh)
-EXPORT Obj* new_vrWarperMesh(const char* n) { CHECK(n, nullptr) return make("vrWarperMesh", n); }
+NEW(vrWarperMesh)
 SGET(vrWarperMesh, MeshFile)
 // Loads the file into the warper's mesh, made when it has none.
 EXPORT void vrWarperMesh_SetMeshFile(Obj* w, const char* file) {
@@ -963,7 +962,7 @@ EXPORT float vrWarperMesh_ComputeSuggestedUnit(Obj* w) {
 }
 
 CLASS(vrWarperMPCDI) CLONE(vrWarperMPCDI)
-EXPORT Obj* new_vrWarperMPCDI(const char* n) { CHECK(n, nullptr) return make("vrWarperMPCDI", n); }
+NEW(vrWarperMPCDI)
 STR(vrWarperMPCDI, MPCDIFile) STR(vrWarperMPCDI, Region) GS(double, vrWarperMPCDI, Gamma)
 EXPORT void vrWarperMPCDI_TryToSetRelativePath(Obj* w, const char* cfgFile) {
   CHECK(cfgFile, )
@@ -984,11 +983,11 @@ EXPORT Bool vrWarperMPCDI_ImportMPCDI(const char* file) {
 }
 
 CLASS(vrWarperScalableDisplay) CLONE(vrWarperScalableDisplay)
-EXPORT Obj* new_vrWarperScalableDisplay(const char* n) { CHECK(n, nullptr) return make("vrWarperScalableDisplay", n); }
+NEW(vrWarperScalableDisplay)
 STR(vrWarperScalableDisplay, ConfigurationFile)
 
 CLASS(vrWarperVioso) CLONE(vrWarperVioso)
-EXPORT Obj* new_vrWarperVioso(const char* n) { CHECK(n, nullptr) return make("vrWarperVioso", n); }
+NEW(vrWarperVioso)
 STR(vrWarperVioso, ConfigurationFile) STR(vrWarperVioso, ChannelName)
 EXPORT char* vrWarperVioso_GetErrorDesc(int error) {
   switch (error) {
