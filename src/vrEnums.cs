@@ -50,7 +50,6 @@ namespace QuaviTra {
 
   public enum VRCompositorMode {
     Default = 0,
-    Direct = 1,
   }
 
   /// <summary>
@@ -59,7 +58,6 @@ namespace QuaviTra {
   public enum VWB_ERROR {
     VWB_ERROR_NONE = 0,
     VWB_ERROR_GENERIC = -1,
-    VWB_ERROR_PARAMETER = -2,
   }
 
 }

@@ -993,7 +993,6 @@ EXPORT char* vrWarperVioso_GetErrorDesc(int error) {
   switch (error) {
     case 0: return dup("No error");
     case -1: return dup("Generic error");
-    case -2: return dup("Invalid parameter");
     default: return dup("Unknown error " + std::to_string(error));
   }
 }

@@ -140,7 +140,8 @@ public class MeshAndWarperTests {
     Assert.Equal("Left", vioso.GetChannelName());
     Assert.Equal("Left.log", vrWarperVioso.GetLogFile(vioso.GetChannelName()));
     Assert.Equal("No error", vrWarperVioso.GetErrorDesc(VWB_ERROR.VWB_ERROR_NONE));
-    Assert.NotEqual(vrWarperVioso.GetErrorDesc(VWB_ERROR.VWB_ERROR_GENERIC), vrWarperVioso.GetErrorDesc(VWB_ERROR.VWB_ERROR_PARAMETER));
+    Assert.Equal("Generic error", vrWarperVioso.GetErrorDesc(VWB_ERROR.VWB_ERROR_GENERIC));
+    Assert.Equal("Unknown error -9", vrWarperVioso.GetErrorDesc((VWB_ERROR)(-9)));
   }
 
   [Fact]
