@@ -374,12 +374,14 @@ EXPORT int vrDisplayManager_GetWindowTop(Obj*) { return window().t; }
 EXPORT unsigned vrDisplayManager_GetWindowWidth(Obj*) { Rect w = window(); return w.r - w.l; }
 EXPORT unsigned vrDisplayManager_GetWindowHeight(Obj*) { Rect w = window(); return w.b - w.t; }
 
-static const int QuadBuffer = 0;
-EXPORT Bool vrDisplayManager_HasQuadBufferStereoViewport(Obj*) {
-  for (Obj* v : active())
-    if (v->num["Stereo"] && v->num["StereoMode"] == QuadBuffer) return 1;
-  return 0;
+// Whether one of the viewports is stereo, in that mode when one is given.
+static const int AnyMode = -1, QuadBuffer = 0;
+static bool hasStereo(const std::vector<Obj*>& vps, int mode) {
+  for (Obj* v : vps)
+    if (v && v->num["Stereo"] && (mode == AnyMode || v->num["StereoMode"] == mode)) return true;
+  return false;
 }
+EXPORT Bool vrDisplayManager_HasQuadBufferStereoViewport(Obj*) { return hasStereo(active(), QuadBuffer); }
 EXPORT Bool vrDisplayManager_GetWindowQuadBuffer(Obj* m) { return vrDisplayManager_HasQuadBufferStereoViewport(m); }
 EXPORT void vrDisplayManager_DisableStereo(Obj*) {
   for (Obj* v : L("Viewport")) v->num["Stereo"] = 0;
@@ -669,16 +671,8 @@ EXPORT int vrClusterNode_GetViewportIndex(Obj* n, Obj* v) {
 }
 EXPORT Bool vrClusterNode_FindViewport(Obj* n, Obj* v) { return vrClusterNode_GetViewportIndex(n, v) >= 0; }
 EXPORT void vrClusterNode_ClearViewports(Obj* n) { vrClusterNode_SetViewportsNb(n, 0); }
-EXPORT Bool vrClusterNode_HasStereoViewport__SWIG_0(Obj* n, int mode) {
-  for (Obj* v : n->vps)
-    if (v && v->num["Stereo"] && v->num["StereoMode"] == mode) return 1;
-  return 0;
-}
-EXPORT Bool vrClusterNode_HasStereoViewport__SWIG_1(Obj* n) {
-  for (Obj* v : n->vps)
-    if (v && v->num["Stereo"]) return 1;
-  return 0;
-}
+EXPORT Bool vrClusterNode_HasStereoViewport__SWIG_0(Obj* n, int mode) { return hasStereo(n->vps, mode); }
+EXPORT Bool vrClusterNode_HasStereoViewport__SWIG_1(Obj* n) { return hasStereo(n->vps, AnyMode); }
 
 // CPU affinity is a set of this machine's CPUs; its text form lists them as "0,2".
 static unsigned cpuCount() { return std::thread::hardware_concurrency(); }
