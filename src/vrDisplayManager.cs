@@ -5,9 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace QuaviTra {
 
-using System;
-using System.Runtime.InteropServices;
-
 public class vrDisplayManager : vrObject {
   private HandleRef swigCPtr;
 
