@@ -118,8 +118,8 @@ public class vrClusterHost : vrObject {
     if (QuaviTraSWIG.SWIGPendingException.Pending) throw QuaviTraSWIG.SWIGPendingException.Retrieve();
   }
 
-  public void SetNVDriverVSync(string arg0) {
-    QuaviTraSWIG.vrClusterHost_SetNVDriverVSync(swigCPtr, arg0);
+  public void SetNVDriverVSync(string iVal) {
+    QuaviTraSWIG.vrClusterHost_SetNVDriverVSync(swigCPtr, iVal);
     if (QuaviTraSWIG.SWIGPendingException.Pending) throw QuaviTraSWIG.SWIGPendingException.Retrieve();
   }
 
